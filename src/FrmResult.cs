@@ -50,7 +50,7 @@ namespace MathBMI
                 {
                     jdg[num] = "痩せぎみ";
                 }
-                else if (FrmMain.g_inslInfo[num].GetBmi() < 25.5)
+                else if (FrmMain.g_inslInfo[num].GetBmi() < 25)
                 {
                     jdg[num] = "普通体重";
                 }

@@ -71,5 +71,40 @@ namespace MathBMI.Tests
                 Assert.Equal("E", FrmMain.g_inslInfo[4].StrName);
             }
         }
+
+        [Fact]
+        public void ResultShowsEachEnteredRowAndLeavesTheRestBlank()
+        {
+            using (FrmMain frm = new FrmMain())
+            {
+                frm.Show();
+                Entry(frm, "Taro", "170", "65");
+                Entry(frm, "Hanako", "170", "73");
+                string[] shown = null;
+                WhenShown(form => shown = new[]
+                {
+                    form.Controls["LblName1"].Text, form.Controls["LblBMI1"].Text, form.Controls["LblJdg1"].Text,
+                    form.Controls["LblName2"].Text, form.Controls["LblBMI2"].Text, form.Controls["LblJdg2"].Text,
+                    form.Controls["LblName3"].Text, form.Controls["LblBMI3"].Text, form.Controls["LblJdg3"].Text,
+                });
+                ((Button)frm.Controls["BtnResult"]).PerformClick();
+                Assert.Equal(new[] { "Taro", "22.5", "普通体重", "Hanako", "25.3", "前肥満", "", "", "" }, shown);
+            }
+        }
+
+        [Fact]
+        public void BandBoundsFallIntoTheNextBand()
+        {
+            FrmMain.g_inslInfo = new[] { new Info("a", 100, 18.5), new Info("b", 100, 25), new Info("c", 100, 30), new Info("d", 100, 24.9), null };
+            FrmMain.g_intRecordNum = 4;
+            using (FrmResult frm = new FrmResult())
+            {
+                frm.Show();
+                Assert.Equal("普通体重", frm.Controls["LblJdg1"].Text);
+                Assert.Equal("前肥満", frm.Controls["LblJdg2"].Text);
+                Assert.Equal("肥満(1度)", frm.Controls["LblJdg3"].Text);
+                Assert.Equal("普通体重", frm.Controls["LblJdg4"].Text);
+            }
+        }
     }
 }
